@@ -71,9 +71,9 @@ namespace MHXASS {
 
             int count = 0;
             uint index = 0;
-            // The bound uses the previous record's start, so a record near the end of the data can
-            // still be read past the array; the zero slot byte is the real terminator.
-            while (index + 0xD * count < program.data.Length) {
+            // The bound is the record's own start, so reading stops when the data ends; the zero
+            // slot byte is the real terminator.
+            while (0xD * count < program.data.Length) {
                 Decoration decoration = new Decoration();
 
                 index = 0xD * (uint)count;
@@ -82,7 +82,7 @@ namespace MHXASS {
                 // write into the list.
                 decoration.static_index = (uint)count;
 
-                decoration.slots_required = program.data[index + 0x1c];
+                decoration.slots_required = program.data[index + 0xC];
 
                 // A zero slot count ends the table; that record is neither added nor counted.
                 if (decoration.slots_required == 0x0)
@@ -90,6 +90,8 @@ namespace MHXASS {
 
                 decoration.hr = program.data[index + 0x08];
                 decoration.elder_star = program.data[index + 0x09];
+                decoration.is_event = program.data[index + 0x0A] != 0;
+                decoration.name = program.game_text[program.data[index + 0x0B]];
 
                 byte temp = program.data[index + 0x02];
 
@@ -101,7 +103,7 @@ namespace MHXASS {
                 temp = program.data[index + 0x03];
 
                 if (temp != 0)
-                    decoration.abilities.Add(new AbilityPair(Ability.static_abilities[temp - 1], program.data[index + 0x05]));
+                    decoration.abilities.Add(new AbilityPair(Ability.static_abilities[temp - 1], (sbyte)program.data[index + 0x05]));
 
                 static_decorations.Add(decoration);
 
@@ -151,7 +153,7 @@ namespace MHXASS {
                     }
                 }
 
-                program.data[start_index + index + 0x1C] = (byte)decoration.slots_required;
+                program.data[start_index + index + 0xC] = (byte)decoration.slots_required;
 
                 // Records are 0xD bytes apart, so record i starts at start_index + 13 * i.
                 index = 0xD * (i + 1);
@@ -174,11 +176,27 @@ namespace MHXASS {
                 return false;
         }
 
+        /// <summary>
+        /// Unlocked when either HR or elder star reaches the decoration's; event only when allowed.
+        /// </summary>
+        public bool MatchesQuery(Query query) {
+            return (hr <= query.hr || elder_star <= query.elder_star) && (!is_event || query.allow_event);
+        }
+
+        /// <summary>
+        /// Needs no more slots than other and gives at least as many points in each relevant tree;
+        /// equal decorations are each better than the other.
+        /// </summary>
+        public bool IsBetterThan(Decoration other, List<Ability> rel_abilities) {
+            return slots_required <= other.slots_required
+                && rel_abilities.TrueForAll(a => Module1.GetSkillPoints(abilities, a) >= Module1.GetSkillPoints(other.abilities, a));
+        }
+
         public bool IsMisc() {
-            return (abilities.Count == 2 && HelperFunctions.NotWorse(this, this));
+            return (abilities.Count == 2 && NotWorse(this, this));
         }
         public bool IsMisc(Decoration d) {
-            return (abilities.Count == 2 && HelperFunctions.NotWorse(this, d));
+            return (abilities.Count == 2 && NotWorse(this, d));
         }
 
         /// <summary>

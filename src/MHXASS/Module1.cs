@@ -281,7 +281,7 @@ namespace MHXASS {
         }
 
         [STAThread]
-        static int main(string[] args) {
+        static int Main(string[] args) {
             System.Windows.Forms.Application.EnableVisualStyles();
             System.Windows.Forms.Application.SetCompatibleTextRenderingDefault(false);
             System.Windows.Forms.Application.Run(new Form1());

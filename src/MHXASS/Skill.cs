@@ -13,8 +13,13 @@ namespace MHXASS {
         public bool is_taunt;
         public bool lt_point_gain;
         public string name = "";
+        public string description = "";
 
         public static List<Skill> static_skills = new List<Skill>();
+
+        public static Skill FindSkill(string name) {
+            return static_skills.Find(s => s.name == name);
+        }
 
         public static void DumpSkills(string filename) {
             System.IO.StreamWriter writer = null;
@@ -37,7 +42,7 @@ namespace MHXASS {
             int count = 0;
             uint index = 0;
 
-            while ( index + 0x10 * count < program.data.Length ) {
+            while ( 0x10 * count < program.data.Length ) {
                 Skill skill = new Skill( );
 
                 index = 0x10 * ( uint ) count;
@@ -46,12 +51,18 @@ namespace MHXASS {
                 skill.ability = Ability.static_abilities[ program.data[index + 0x5] - 1 ];
 
                 skill.min_points = program.data[index + 0x6];
+                // The points byte is signed: a negative skill needs negative points.
+                skill.points_required = ( sbyte ) program.data[index + 0x6];
                 skill.max_points = program.data[index + 0x8];
                 skill.name = program.game_text[ program.data[index + 0xB] ];
+                skill.description = program.game_text[ program.data[index + 0xC] ];
                 skill.lt_point_gain = program.data[index + 0xD] > 0;
                 skill.order = program.data[index + 0x2];
                 // An order byte of 0xFF marks a taunt skill.
                 skill.is_taunt = skill.order == 0xFF;
+                if ( skill.is_taunt )
+                    SpecificAbility.sense = skill.ability;
+                skill.ability.skills[skill.points_required] = skill;
 
                 static_skills.Add( skill );
                 ++count;

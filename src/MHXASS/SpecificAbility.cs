@@ -26,5 +26,7 @@ namespace MHXASS {
         public static Ability spit_it_out;
         public static Ability adapter;
         public static Ability beta;
+        public static Ability torso_inc;
+        public static string torso_inc_desc;
     }
 }
