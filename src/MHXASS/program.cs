@@ -11,7 +11,6 @@ namespace MHXASS {
         public static byte[] data;
         public static string[] game_text;
 
-        [SettingsGroupName("MHXASS.Settings")]
         public sealed class my_settings : ApplicationSettingsBase {
             public static readonly my_settings Default = (my_settings)Synchronized(new my_settings());
 
