@@ -21,7 +21,10 @@ namespace MHXASS {
         }
 
         // Layout suspension stands in for the Win32 redraw message, which Mono does not have.
+        // Mono draws text colours only when they were set after the box's window was made, so
+        // the window is made first.
         public static void SuspendDrawing(Control control) {
+            IntPtr handle = control.Handle;
             control.SuspendLayout();
         }
 
