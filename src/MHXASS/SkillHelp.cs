@@ -73,11 +73,11 @@ namespace MHXASS
 			if (alphabetic)
 				this.abilities.Sort(new Comparison<Ability>(Module1.CompareAbilities));
 
-			// Checking a radio button fires RadioButtonChanged, which fills listBox1; the index
-			// check below relies on the list being filled first.
+			// Checking a radio button fires RadioButtonChanged, which fills listBox1 and sets
+			// skill_mode; static_index indexes the static list of that mode, not the list box.
 			SwitchModes(skill_based);
 
-			if (static_index >= 0 && static_index < listBox1.Items.Count)
+			if (static_index >= 0 && static_index < (skill_mode ? Skill.static_skills.Count : Ability.static_abilities.Count))
 				SelectInfo(static_index, skill_mode);
 		}
 

@@ -96,8 +96,11 @@ public class WindowTests {
             Assert.Equal(trees.OrderBy(n => n, System.StringComparer.Ordinal), trees);
             Assert.Equal(Ability.static_abilities.Count, trees.Length);
         }
-        using (SkillHelp help = new SkillHelp(-1, true, false, false)) {
-            string[] skills = LoadTests.Find<ListBox>(help).Single().Items.Cast<string>().ToArray();
+        // It opens on a skill listed after the negative skills of the static list.
+        using (SkillHelp help = new SkillHelp(Skill.static_skills.IndexOf(Skill.FindSkill("Charge Master")), true, false, false)) {
+            ListBox list = LoadTests.Find<ListBox>(help).Single();
+            Assert.Equal("Charge Master", list.SelectedItem);
+            string[] skills = list.Items.Cast<string>().ToArray();
             Assert.Equal(new[] { "Attack Up S", "Attack Up M", "Defense Up" }, skills.Take(3));
             Assert.DoesNotContain("Taunt", skills);
         }
