@@ -8,13 +8,14 @@ internal static class StringTable {
     public static string[] text;
 
     public static void Load(string filename) {
-        string[] lines = File.ReadAllLines(filename);
-        int count = 0;
-        foreach (string line in lines)
-            count = System.Math.Max(count, int.Parse(line.Substring(0, line.IndexOf('\t'))) + 1);
-        string[] table = new string[count];
-        foreach (string line in lines)
-            table[int.Parse(line.Substring(0, line.IndexOf('\t')))] = line.Substring(line.IndexOf('\t') + 1);
+        var entries = new System.Collections.Generic.Dictionary<int, string>();
+        foreach (string line in File.ReadAllLines(filename)) {
+            int tab = line.IndexOf('\t');
+            entries[int.Parse(line.Substring(0, tab))] = line.Substring(tab + 1);
+        }
+        string[] table = new string[System.Linq.Enumerable.Max(entries.Keys) + 1];
+        foreach (var entry in entries)
+            table[entry.Key] = entry.Value;
         text = table;
     }
 }

@@ -146,7 +146,7 @@ namespace MHXASS {
                 map[(uint)box.Items.Count] = (uint)Module1.FindSkillIndex(skill, Skill.static_skills);
                 box.Items.Add(skill.name);
             }
-            box.SelectedIndex = chosen != null && listed.Contains(chosen) ? listed.IndexOf(chosen) + 1 : 0;
+            box.SelectedIndex = listed.IndexOf(chosen) + 1;
             box.EndUpdate();
         }
 
