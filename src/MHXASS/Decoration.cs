@@ -50,8 +50,8 @@ namespace MHXASS {
         }
         /// <summary>
         /// Rebuilds all three static collections from program.data, so Ability.static_abilities
-        /// must already be filled; records are 0xD bytes apart and reading stops at the first
-        /// record whose slot byte is zero.
+        /// must already be filled; records are 0xD bytes apart from the offset that
+        /// WriteStaticList writes at, and reading stops at the first record whose slot byte is zero.
         /// </summary>
         public static void PopulateStaticList() {
             static_decorations.Clear();
@@ -69,14 +69,15 @@ namespace MHXASS {
                 value.Clear();
             }
 
+            int start_index = int.Parse(program.my_settings.Default.decoration_start_index, System.Globalization.NumberStyles.HexNumber) + 8;
             int count = 0;
             uint index = 0;
             // The bound is the record's own start, so reading stops when the data ends; the zero
             // slot byte is the real terminator.
-            while (0xD * count < program.data.Length) {
+            while (start_index + 0xD * count < program.data.Length) {
                 Decoration decoration = new Decoration();
 
-                index = 0xD * (uint)count;
+                index = (uint)start_index + 0xD * (uint)count;
                 decoration.index = (uint)count;
                 // Done before the Add below, so the setter only stores the index and does not
                 // write into the list.

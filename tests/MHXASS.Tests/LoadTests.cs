@@ -61,10 +61,8 @@ public class LoadTests {
 
     [Fact]
     public void WrittenDecorationTableReadsBackTheSame() {
-        int start = int.Parse(program.my_settings.Default.decoration_start_index, System.Globalization.NumberStyles.HexNumber) + 8;
-        byte[] table = File.ReadAllBytes(Path.Combine(program.DataFolder, "decorations.bin"));
-        program.data = new byte[start + table.Length];
-        table.CopyTo(program.data, start);
+        // The shipped table starts at the configured offset, where the writer writes and the reader reads.
+        program.data = File.ReadAllBytes(Path.Combine(program.DataFolder, "decorations.bin"));
         Decoration.static_decorations[0].hr = 9;
         Decoration.static_decorations[0].abilities.RemoveAt(1);
         Decoration.static_decorations[1].abilities.Add(new AbilityPair(SpecificAbility.sense, -2));
@@ -72,7 +70,6 @@ public class LoadTests {
         List<string> written = Decoration.static_decorations.Select(Describe).ToList();
 
         Decoration.WriteStaticList();
-        program.data = program.data.Skip(start).ToArray();
         Decoration.PopulateStaticList();
 
         Assert.Equal(written, Decoration.static_decorations.Select(Describe));
