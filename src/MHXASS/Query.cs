@@ -31,27 +31,27 @@ namespace MHXASS {
             this.max = query.max;
         }
         /// <summary>
-        /// Narrows this query's race and element flags by ANDing them with the armor's before the
-        /// match, so the query changes with each call.
+        /// Narrows a copy of this query's race and element flags by ANDing them with the armor's
+        /// before the match, so this query stays as it is for the next call.
         /// </summary>
         public bool matches( Armor armor ) {
-            race_offspring &= armor.race_offspring;
-            race_progenitor &= armor.race_progenitor;
+            Query narrowed = new Query( this );
+            narrowed.race_offspring &= armor.race_offspring;
+            narrowed.race_progenitor &= armor.race_progenitor;
 
-            weapon_dragon &= armor.supports_dragon;
-            weapon_fire &= armor.supports_fire;
-            weapon_ice &= armor.supports_ice;
-            weapon_thunder &= armor.supports_thunder;
-            weapon_water &= armor.supports_water;
-            return armor.MatchesQuery( this );
+            narrowed.weapon_dragon &= armor.supports_dragon;
+            narrowed.weapon_fire &= armor.supports_fire;
+            narrowed.weapon_ice &= armor.supports_ice;
+            narrowed.weapon_thunder &= armor.supports_thunder;
+            narrowed.weapon_water &= armor.supports_water;
+            return armor.MatchesQuery( narrowed );
         }
 
         /// <summary>
-        /// hr and elder_star share storage with min and max and are cut to a byte: setting hr to
-        /// 300 stores 44.
+        /// hr and elder_star have storage of their own, apart from min and max.
         /// </summary>
-        public uint hr { get { return min; } set { min = (byte)value; } }
-        public uint elder_star { get { return max; } set { max = (byte)value; } }
+        public uint hr { get; set; }
+        public uint elder_star { get; set; }
 
         public byte min;
         public byte max;

@@ -66,7 +66,7 @@ namespace MHXASS {
 
         /// <summary>
         /// Every set of one relevant piece a type (none where no piece matches), with or without
-        /// the charm, whose pieces the query matches together and whose slots can be filled with
+        /// the charm, whose pieces each match the query and whose slots can be filled with
         /// relevant decorations until each wanted skill is active.
         /// </summary>
         public static List<Solution> Search(Query query, Charm charm) {

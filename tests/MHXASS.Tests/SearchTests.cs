@@ -116,14 +116,17 @@ public class SearchTests {
         Assert.True(Piece("Festival Hat").MatchesQuery(query));
         Assert.True(Decoration.static_decorations.Single(d => d.is_event).MatchesQuery(query));
 
-        // The copy narrows its races over a set's pieces: offspring then progenitor fails.
-        Query narrowed = new Query(MakeQuery(8, 9));
-        Assert.True(narrowed.matches(Piece("Leather Cap")));
-        Assert.True(narrowed.matches(Piece("Bone Mail")));
-        Assert.False(narrowed.matches(Piece("Steel Vambraces")));
+        // Matching leaves the query's races as they are: offspring then progenitor both match.
+        Query both = MakeQuery(8, 9);
+        Assert.True(both.matches(Piece("Bone Mail")));
+        Assert.True(both.matches(Piece("Steel Vambraces")));
         Query progenitor = MakeQuery(8, 9);
         progenitor.race_offspring = false;
         Assert.False(Piece("Bone Mail").MatchesQuery(progenitor));
+
+        // Ranks keep their own values, whole, apart from min and max.
+        Query ranks = new Query { hr = 300, elder_star = 2, min = 1, max = 9 };
+        Assert.Equal(new[] { 300u, 2u }, new[] { ranks.hr, ranks.elder_star });
 
         // A wanted weapon element needs a piece that supports it.
         Query ice = MakeQuery(8, 9);
