@@ -431,10 +431,10 @@ namespace MHXASS
             }
             this.CalculatePossibleText();
             // If no ability matches, the rightmost filled button is cleared and the list rebuilt.
-            // This repeats at most seven times, so changing the length drops trailing characters
-            // until something matches or every button is empty.
+            // This clears at most seven times, rebuilding after each, so changing the length drops
+            // trailing characters until something matches or every button is empty.
             int i2 = 7;
-            while (i2-- > 0)
+            while (i2-- >= 0)
             {
                 this.UpdateAbilityList();
                 if (lstAbilities.Items.Count > 0)

@@ -141,6 +141,15 @@ public class WindowTests {
             Assert.Equal(DialogResult.OK, picker.DialogResult);
             Assert.Equal(0, picker.selected_ability_index);
         }
+        // A first character that starts no name of the new length is cleared, and the list refilled.
+        using (SelectJapaneseSkill picker = new SelectJapaneseSkill()) {
+            picker.Show();
+            LoadTests.Find<Button>(picker).First(b => b.Name == "btnSymbol1").PerformClick();
+            var menu = (ContextMenuStrip)typeof(SelectJapaneseSkill).GetField("contextMenuStrip1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(picker);
+            menu.Items.Cast<ToolStripItem>().Single(i => i.Text == "溜").PerformClick();
+            LoadTests.Find<RadioButton>(picker).Single(r => r.Text == "Length 2").Checked = true;
+            Assert.Equal(5, LoadTests.Find<ListBox>(picker).Single().Items.Count);
+        }
         using (SelectJapaneseSkill picker = new SelectJapaneseSkill()) {
             picker.Show();
             LoadTests.Find<Button>(picker).Single(b => b.Name == "btnOK").PerformClick();
