@@ -310,7 +310,7 @@ namespace MHXASS
 			if (last_selected_ability == SpecificAbility.torso_inc)
 			{
 				// This skill tree is special. Use a special description
-				txtDescription.Text = SpecificAbility.torso_inc_desc;
+				txtDescription.AppendText(SpecificAbility.torso_inc_desc);
 				txtDescription.AppendText(Environment.NewLine);
 			}
 			else
@@ -535,7 +535,7 @@ namespace MHXASS
 							temp = subskill.skill.ability.name;
 
 						// Find the hyperlink in the list box
-						listBox1.SelectedIndex = listBox1.FindString(temp);
+						listBox1.SelectedIndex = listBox1.FindStringExact(temp);
 
 						// Done searching
 						break;

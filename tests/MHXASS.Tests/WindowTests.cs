@@ -80,7 +80,7 @@ public class WindowTests {
 
             // The torso-up tree is found through its name alone.
             list.SelectedItem = "Torso Up";
-            Assert.Equal(new[] { SpecificAbility.torso_inc_desc, "", StringTable.text[132], "Scale Helm", "Scale Gauntlets", "Scale Faulds" }, text.Lines.Take(6));
+            Assert.Equal(new[] { "Torso Up", "", SpecificAbility.torso_inc_desc, "", StringTable.text[132], "Scale Helm", "Scale Gauntlets", "Scale Faulds" }, text.Lines.Take(8));
 
             // A negative skill is described in red with its tree.
             list.SelectedItem = "Sense";
