@@ -107,9 +107,8 @@ namespace MHXASS {
         }
 
         static Solution TrySet(Query query, List<Armor> armors, Charm charm) {
-            Query narrowed = new Query(query);
             foreach (Armor armor in armors)
-                if (armor != null && !narrowed.matches(armor))
+                if (armor != null && !query.matches(armor))
                     return null;
 
             Solution solution = new Solution { armors = armors, charm = charm };
