@@ -30,9 +30,9 @@ namespace MHXASS {
         private bool updating;
 
         private static readonly Comparison<Solution>[] sort_orders = {
-            Module1.compare, Module1.compare2, Module1.compare3, Module1.compareFire, Module1.compareIce,
-            Module1.compareWater, Module1.compareThunder, Module1.compareDragon, Module1.compare4,
-            Module1.compare5, Module1.compareFamily, Module1.compareSkill };
+            Module1.compareDefence, Module1.compareMaxDefence, Module1.compareRarity, Module1.compareFire,
+            Module1.compareIce, Module1.compareWater, Module1.compareThunder, Module1.compareDragon,
+            Module1.compareDifficulty, Module1.compareSpareSlots, Module1.compareFamily, Module1.compareSkill };
 
         public Form1() {
             program.Load(program.DataFolder);

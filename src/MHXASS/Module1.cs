@@ -228,15 +228,15 @@ namespace MHXASS {
         }
         /// <summary>
         /// The compare functions sort in descending order by the named stat, with ties broken by
-        /// more spare slots first; compare4 alone is ascending.
+        /// more spare slots first; compareDifficulty alone is ascending.
         /// </summary>
-        public static int compare(Solution s1, Solution s2) {
+        public static int compareDefence(Solution s1, Solution s2) {
             return (s1.defence != s2.defence) ? compareXdesc((int)s1.defence, (int)s2.defence) : compareXdesc((int)s1.total_slots_spare, (int)s2.total_slots_spare);
         }
-        public static int compare2(Solution s1, Solution s2) {
+        public static int compareMaxDefence(Solution s1, Solution s2) {
             return (s1.max_defence != s2.max_defence) ? compareXdesc((int)s1.max_defence, (int)s2.max_defence) : compareXdesc((int)s1.total_slots_spare, (int)s2.total_slots_spare);
         }
-        public static int compare3(Solution s1, Solution s2) {
+        public static int compareRarity(Solution s1, Solution s2) {
             return (s1.rarity != s2.rarity) ? compareXdesc((int)s1.rarity, (int)s2.rarity) : compareXdesc((int)s1.total_slots_spare, (int)s2.total_slots_spare);
         }
         public static int compareFire(Solution s1, Solution s2) {
@@ -254,10 +254,10 @@ namespace MHXASS {
         public static int compareDragon(Solution s1, Solution s2) {
             return (s1.dragon_res != s2.dragon_res) ? compareXdesc((int)s1.dragon_res, (int)s2.dragon_res) : compareXdesc((int)s1.total_slots_spare, (int)s2.total_slots_spare);
         }
-        public static int compare4(Solution s1, Solution s2) {
+        public static int compareDifficulty(Solution s1, Solution s2) {
             return compareX((int)s1.difficulty, (int)s2.difficulty);
         }
-        public static int compare5(Solution s1, Solution s2) {
+        public static int compareSpareSlots(Solution s1, Solution s2) {
             return compareXdesc((int)s1.total_slots_spare, (int)s2.total_slots_spare);
         }
         public static int compareFamily(Solution s1, Solution s2) {

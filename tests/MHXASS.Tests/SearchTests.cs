@@ -174,9 +174,9 @@ public class SearchTests {
         Solution c = new Solution { defence = 20, difficulty = 9, total_slots_spare = 0, family_score = new uint[] { 5, 0, 0 }, extra_skill_score = 20 };
         a.extra_skills.Add(Skill.FindSkill("Detect"));
         c.extra_skills.Add(Skill.FindSkill("Detect"));
-        Assert.Equal(new[] { c, b, a }, Sorted(Module1.compare, a, b, c));
-        Assert.Equal(new[] { b, a, c }, Sorted(Module1.compare4, a, b, c));
-        Assert.Equal(new[] { b, a, c }, Sorted(Module1.compare5, a, b, c));
+        Assert.Equal(new[] { c, b, a }, Sorted(Module1.compareDefence, a, b, c));
+        Assert.Equal(new[] { b, a, c }, Sorted(Module1.compareDifficulty, a, b, c));
+        Assert.Equal(new[] { b, a, c }, Sorted(Module1.compareSpareSlots, a, b, c));
         Assert.Equal(new[] { c, b, a }, Sorted(Module1.compareFamily, a, b, c));
         Assert.Equal(new[] { c, a, b }, Sorted(Module1.compareSkill, a, b, c));
     }
