@@ -18,27 +18,22 @@ namespace MHXASS {
                 return false;
         }
         public static void DumpFamilies(string filename) {
-            System.IO.StreamWriter writer = null;
-            Armor armor = null;
             Dictionary<int, List<Armor>> familyCollection = new Dictionary<int, List<Armor>>();
-            List<Armor>[] people = Armor.static_armors;
 
-            for (var num = 0; num < people.Length; num++) {
-                var x = people[num];
+            foreach (List<Armor> x in Armor.static_armors) {
                 foreach (Armor y in x) {
                     if (!familyCollection.ContainsKey((int)y.family))
                         familyCollection.Add((int)y.family, new List<Armor>());
                     familyCollection[(int)y.family].Add(y);
                 }
             }
-            using (writer = new System.IO.StreamWriter(filename)) {
+            using (var writer = new System.IO.StreamWriter(filename)) {
                 foreach (var x in familyCollection) {
                     // Reset on every family, so the header line is written for each key.
                     int currFam = -1;
 
                     if (x.Key != currFam) {
-                        var y = x;
-                        currFam = y.Key; 
+                        currFam = x.Key;
                         writer.WriteLine("\nFamily " + currFam);
                     }
                     foreach (Armor y in x.Value) {
@@ -48,19 +43,13 @@ namespace MHXASS {
             }
         }
         public static void DumpSkills(string filename) {
-            System.IO.StreamWriter writer = null;
-            Skill skill = null;
-            Ability ability = null;
-
-            using (writer = new System.IO.StreamWriter(filename)) {
-                foreach (var x in Ability.static_abilities) {
-                    ability = x;
+            using (var writer = new System.IO.StreamWriter(filename)) {
+                foreach (Ability ability in Ability.static_abilities) {
                     writer.WriteLine(ability.jap_name);
                 }
                 writer.WriteLine();
 
-                foreach (var x in Skill.static_skills) {
-                    skill = x;
+                foreach (Skill skill in Skill.static_skills) {
                     writer.WriteLine(skill.name);
                 }
             }
@@ -80,9 +69,7 @@ namespace MHXASS {
                     // Removed only if not forced and the two are not mutually better; equal items
                     // stay side by side.
                     if ((!(adv && list[i].force_enable)) && !list[i].IsBetterThan(item, rel_abilities)) {// now item is better, remove list[i]
-                        var z1 = (int)i;
-                        Decoration temp = list[z1];
-                        list.Remove(temp);
+                        list.Remove(list[i]);
                         //decrement by one to check against the next index, if that one is also dominated by this one
                         //it will be removed or checked and kept if not.
                         i -= 1;
@@ -112,9 +99,7 @@ namespace MHXASS {
             for (int i = 0; i < list.Count; i++) {
                 if (armor.IsBetterThan(list[i], rel_abilities, want_taunt)) {
                     if (!(adv && list[i].force_enable) && (armor.danger == null || armor.danger == list[i].danger) && !list[i].IsBetterThan(armor, rel_abilities, want_taunt)) {//item is definitely better
-                        var z1 = (int)i;
-                        Armor temp = list[z1];
-                        list.Remove(temp);
+                        list.Remove(list[i]);
                         //decrement by one to check against the next index, if that one is also dominated by this one
                         //it will be removed or checked and kept if not.
                         i -= 1;
@@ -137,10 +122,8 @@ namespace MHXASS {
         /// result.
         /// </summary>
         public static void GetRelevantArmors(Query query, List<Armor> rel_armor, List<Armor> list, List<Armor> inf_armor, List<Ability> danger_skills, ref uint max_slots) {
-            Armor armor = null;
             bool no_skills = true;
-            foreach (var x in list) {
-                armor = x;
+            foreach (Armor armor in list) {
                 if (armor.MatchesQuery(query, danger_skills, max_slots)) {
                     if (armor.num_slots > max_slots) {
                         max_slots = armor.num_slots;
@@ -166,17 +149,12 @@ namespace MHXASS {
             }
         }
         public static void GetRelevantDecorations(Query query) {
-            Decoration decoration = null;
-            Skill skill = null;
-
-            foreach (var x in query.skills) {
-                skill = x;
+            foreach (Skill skill in query.skills) {
                 // Taunt skills are skipped here and handled by the separate pass below.
                 if (!Decoration.static_decoration_ability_map.ContainsKey(skill.ability) || skill.is_taunt)
                     continue;
 
-                foreach (var y in Decoration.static_decoration_ability_map[skill.ability]) {
-                    decoration = y;
+                foreach (Decoration decoration in Decoration.static_decoration_ability_map[skill.ability]) {
                     if (decoration.MatchesQuery(query))
                         AddToList(query.rel_decorations, decoration, query.rel_abilities, query.inf_decorations, false, query.want_taunt);
                 }
@@ -185,8 +163,7 @@ namespace MHXASS {
             // Taunt candidates are 1-slot decorations whose second ability is sense with a
             // negative amount.
             if (query.want_taunt) {
-                foreach (var x in Decoration.static_decorations) {
-                    decoration = x;
+                foreach (Decoration decoration in Decoration.static_decorations) {
                     if (decoration.slots_required != 1)
                         continue;
 
@@ -211,9 +188,7 @@ namespace MHXASS {
         /// Returns 0 when no skill in the list uses the ability.
         /// </summary>
         public static int NeededPoints(List<Skill> skills, Ability ability) {
-            Skill skill = null;
-            foreach (var x in skills) {
-                skill = x;
+            foreach (Skill skill in skills) {
                 if (skill.ability == ability)
                     return skill.points_required;
             }
@@ -240,19 +215,19 @@ namespace MHXASS {
             return (s1.rarity != s2.rarity) ? compareXdesc((int)s1.rarity, (int)s2.rarity) : compareXdesc((int)s1.total_slots_spare, (int)s2.total_slots_spare);
         }
         public static int compareFire(Solution s1, Solution s2) {
-            return (s1.fire_res != s2.fire_res) ? compareXdesc((int)s1.fire_res, (int)s2.fire_res) : compareXdesc((int)s1.total_slots_spare, (int)s2.total_slots_spare);
+            return (s1.fire_res != s2.fire_res) ? compareXdesc(s1.fire_res, s2.fire_res) : compareXdesc((int)s1.total_slots_spare, (int)s2.total_slots_spare);
         }
         public static int compareIce(Solution s1, Solution s2) {
-            return (s1.ice_res != s2.ice_res) ? compareXdesc((int)s1.ice_res, (int)s2.ice_res) : compareXdesc((int)s1.total_slots_spare, (int)s2.total_slots_spare);
+            return (s1.ice_res != s2.ice_res) ? compareXdesc(s1.ice_res, s2.ice_res) : compareXdesc((int)s1.total_slots_spare, (int)s2.total_slots_spare);
         }
         public static int compareWater(Solution s1, Solution s2) {
-            return (s1.water_res != s2.water_res) ? compareXdesc((int)s1.water_res, (int)s2.water_res) : compareXdesc((int)s1.total_slots_spare, (int)s2.total_slots_spare);
+            return (s1.water_res != s2.water_res) ? compareXdesc(s1.water_res, s2.water_res) : compareXdesc((int)s1.total_slots_spare, (int)s2.total_slots_spare);
         }
         public static int compareThunder(Solution s1, Solution s2) {
-            return (s1.thunder_res != s2.thunder_res) ? compareXdesc((int)s1.thunder_res, (int)s2.thunder_res) : compareXdesc((int)s1.total_slots_spare, (int)s2.total_slots_spare);
+            return (s1.thunder_res != s2.thunder_res) ? compareXdesc(s1.thunder_res, s2.thunder_res) : compareXdesc((int)s1.total_slots_spare, (int)s2.total_slots_spare);
         }
         public static int compareDragon(Solution s1, Solution s2) {
-            return (s1.dragon_res != s2.dragon_res) ? compareXdesc((int)s1.dragon_res, (int)s2.dragon_res) : compareXdesc((int)s1.total_slots_spare, (int)s2.total_slots_spare);
+            return (s1.dragon_res != s2.dragon_res) ? compareXdesc(s1.dragon_res, s2.dragon_res) : compareXdesc((int)s1.total_slots_spare, (int)s2.total_slots_spare);
         }
         public static int compareDifficulty(Solution s1, Solution s2) {
             return compareX((int)s1.difficulty, (int)s2.difficulty);
@@ -297,8 +272,7 @@ namespace MHXASS {
             return a.order - b.order;
         }
         public static SkillTag get_skill_tag_index(List<SkillTag> cont, string name) {
-            foreach (var x in cont) {
-                SkillTag item = (SkillTag)x;
+            foreach (SkillTag item in cont) {
                 if (item.name == name) {
                     return item;
                 }
@@ -361,22 +335,22 @@ namespace MHXASS {
 
             charm.num_slots = data[offset + 0x10];
 
-            byte mem0 = data[offset + 0x0C];
-            if (mem0 != 0) {
-                if (mem0 > Ability.static_abilities.Count)
+            byte first_ability = data[offset + 0x0C];
+            if (first_ability != 0) {
+                if (first_ability > Ability.static_abilities.Count)
                     return null;
 
-                charm.abilities.Add(new AbilityPair(Ability.static_abilities[mem0 - 1], data[offset + 0xE]));
+                charm.abilities.Add(new AbilityPair(Ability.static_abilities[first_ability - 1], data[offset + 0xE]));
             }
 
-            byte mem1 = data[offset + 0x0D];
-            if (mem1 != 0) {
-                if (mem1 > Ability.static_abilities.Count || mem1 == 0)
+            byte second_ability = data[offset + 0x0D];
+            if (second_ability != 0) {
+                if (second_ability > Ability.static_abilities.Count || second_ability == 0)
                     return null;
 
                 // The second amount is read as sbyte so it can be negative; the first is taken
                 // unsigned.
-                charm.abilities.Add(new AbilityPair(Ability.static_abilities[mem1 - 1], (sbyte)data[offset + 0xF]));
+                charm.abilities.Add(new AbilityPair(Ability.static_abilities[second_ability - 1], (sbyte)data[offset + 0xF]));
             }
 
             return charm;
@@ -415,8 +389,7 @@ namespace MHXASS {
         /// Negative amounts count as 0, as does an ability not in the list.
         /// </summary>
         public static uint GetSkillPointsAt(List<AbilityPair> ability_list, Ability ab) {
-            foreach (var x in ability_list) {
-                AbilityPair pair = (AbilityPair)x;
+            foreach (AbilityPair pair in ability_list) {
                 if (pair.ability == ab)
                     return (uint)Math.Max(0, pair.amount);
             }
@@ -427,35 +400,32 @@ namespace MHXASS {
         /// slots can add.
         /// </summary>
         public static uint GetMostPossible(List<Armor> armors, Ability ab, uint hr, uint ve) {
-            uint slots_ret;
-            uint most_points_peice = 0;
+            uint points;
+            uint most_points = 0;
 
-            foreach (var x in armors) {
-                Armor armor = (Armor)x;
+            foreach (Armor armor in armors) {
                 if (ArmorMatches(armor, hr, ve)) {
-                    slots_ret = GetSkillPointsAt(armor.abilities, ab);
+                    points = GetSkillPointsAt(armor.abilities, ab);
 
-                    slots_ret += GetSkillPointsForSlots(armor.num_slots, ab, hr, ve);
+                    points += GetSkillPointsForSlots(armor.num_slots, ab, hr, ve);
 
-                    if (slots_ret > most_points_peice) {
-                        most_points_peice = slots_ret;
+                    if (points > most_points) {
+                        most_points = points;
                     }
                 }
             }
-            return most_points_peice;
+            return most_points;
         }
         public static uint GetMostPossible(List<Charm> charms, Ability ab) {
             uint retVal = 0;
-            foreach (var x in charms) {
-                Charm charm = (Charm)x;
+            foreach (Charm charm in charms) {
                 retVal = Math.Max(retVal, GetSkillPointsAt(charm.abilities, ab));
             }
 
             return retVal;
         }
         public static bool HaveTorsoUp(List<Armor> armors, uint hr, uint ve) {
-            foreach (var x in armors) {
-                Armor armor = (Armor)x;
+            foreach (Armor armor in armors) {
                 if (armor.torso_inc) {
                     if (ArmorMatches(armor, hr, ve))
                         return true;
@@ -479,9 +449,8 @@ namespace MHXASS {
         }
         public static void FindRelatedSkills(List<System.Windows.Forms.ComboBox> skills, List<System.Windows.Forms.ComboBox> skill_filters, List<Dictionary<uint, uint>> index_maps) {
             Ability ability = null;
-            foreach (var x in Ability.static_abilities) {
-                ability = (Ability)x;
-                ability.related = false;
+            foreach (Ability x in Ability.static_abilities) {
+                x.related = false;
             }
             List<Ability> found_skills = new List<Ability>();
             uint[] matches = new uint[Ability.static_abilities.Count];
@@ -499,12 +468,10 @@ namespace MHXASS {
             var armors = Armor.static_armors;
             for (int i = 0; i < armors.Length; ++i) {
                 var piece_type = armors[i];
-                foreach (var x in piece_type) {
-                    Armor armor = (Armor)x;
+                foreach (Armor armor in piece_type) {
                     if (armor.ContainsAnyAbility(found_skills)) {
 
-                        foreach (var y in armor.abilities) {
-                            AbilityPair pair = (AbilityPair)y;
+                        foreach (AbilityPair pair in armor.abilities) {
                             if (pair.amount > 0) {
                                 matches[pair.ability.static_index] += 1;
                             }
