@@ -39,11 +39,8 @@ namespace MHXASS {
         public static Dictionary<Ability, List<Decoration>> static_decoration_ability_map = new Dictionary<Ability, List<Decoration>>();
 
         public static void DumpDecorations(string filename) {
-            System.IO.StreamWriter writer = null;
-            Decoration decoration = null;
-            using (writer = new System.IO.StreamWriter(filename)) {
-                foreach (var x in Decoration.static_decorations) {
-                    decoration = x;
+            using (var writer = new System.IO.StreamWriter(filename)) {
+                foreach (Decoration decoration in Decoration.static_decorations) {
                     writer.WriteLine(decoration.name + "," + decoration.slots_required.ToString());
                 }
             }
@@ -94,17 +91,17 @@ namespace MHXASS {
                 decoration.is_event = program.data[index + 0x0A] != 0;
                 decoration.name = program.game_text[program.data[index + 0x0B]];
 
-                byte temp = program.data[index + 0x02];
+                byte ability = program.data[index + 0x02];
 
                 // Ability bytes are 1-based with 0 meaning empty, so 3 maps to
                 // static_abilities[2].
-                if (temp != 0)
-                    decoration.abilities.Add(new AbilityPair(Ability.static_abilities[temp - 1], program.data[index + 0x04]));
+                if (ability != 0)
+                    decoration.abilities.Add(new AbilityPair(Ability.static_abilities[ability - 1], program.data[index + 0x04]));
 
-                temp = program.data[index + 0x03];
+                ability = program.data[index + 0x03];
 
-                if (temp != 0)
-                    decoration.abilities.Add(new AbilityPair(Ability.static_abilities[temp - 1], (sbyte)program.data[index + 0x05]));
+                if (ability != 0)
+                    decoration.abilities.Add(new AbilityPair(Ability.static_abilities[ability - 1], (sbyte)program.data[index + 0x05]));
 
                 static_decorations.Add(decoration);
 
@@ -123,10 +120,9 @@ namespace MHXASS {
             // gives 0x100 + 8 = 264.
             int start_index = int.Parse(program.my_settings.Default.decoration_start_index, System.Globalization.NumberStyles.HexNumber) + 8;
             int index = 0;
-            Decoration decoration = new Decoration();
 
             for (int i = 0; i < static_decorations.Count; i++) {
-                decoration = static_decorations[i];
+                Decoration decoration = static_decorations[i];
 
                 // The field offsets mirror PopulateStaticList so a write and a later read
                 // round-trip.

@@ -76,8 +76,7 @@ namespace MHXASS {
         public List<Decoration> taunt_decorations = new List<Decoration>();
 
         public bool SkillExists(Ability ability) {
-            foreach(var x in this.skills ) {
-                Skill skill = (Skill)x;
+            foreach (Skill skill in this.skills) {
                 if ( skill.ability == ability )
                     return true;
             }

@@ -22,11 +22,8 @@ namespace MHXASS {
         }
 
         public static void DumpSkills(string filename) {
-            System.IO.StreamWriter writer = null;
-            Skill skill = null;
-            using (writer = new System.IO.StreamWriter(filename)) {
-                foreach (var x in Skill.static_skills) {
-                    skill = x;
+            using (var writer = new System.IO.StreamWriter(filename)) {
+                foreach (Skill skill in Skill.static_skills) {
                     writer.WriteLine(skill.name);
                 }
             }
