@@ -56,9 +56,9 @@ namespace MHXASS
                 this.abilities_by_length[i] = new List<Ability>();
             }
             this.abilities_by_length[0].AddRange(Ability.static_abilities);
-            foreach (Ability temp in Ability.static_abilities)
+            foreach (Ability ability in Ability.static_abilities)
             {
-                this.abilities_by_length[temp.jap_name.Length].Add(temp);
+                this.abilities_by_length[ability.jap_name.Length].Add(ability);
             }
             for (int i = 0; i < this.abilities_by_length.Length; ++i)
             {
@@ -379,12 +379,12 @@ namespace MHXASS
 
             // Only names of the chosen length are scanned. Bucket 0 holds every ability, so length
             // 0 means any length.
-            foreach (Ability temp in this.abilities_by_length[this.selected_length])
+            foreach (Ability ability in this.abilities_by_length[this.selected_length])
             {
-                for (int i = 0; i < temp.jap_name.Length; ++i)
+                for (int i = 0; i < ability.jap_name.Length; ++i)
                 {
                     // Each character is kept at most once per position.
-                    if (this.possible_text[i].IndexOf("" + temp.jap_name[i]) == -1)
+                    if (this.possible_text[i].IndexOf("" + ability.jap_name[i]) == -1)
                     {
                         bool failed = false;
                         int max_test;
@@ -394,7 +394,7 @@ namespace MHXASS
                         }
                         else
                         {
-                            max_test = temp.jap_name.Length;
+                            max_test = ability.jap_name.Length;
                         }
                         // A character is offered at position i only if the name also matches every
                         // other filled button. Position i itself is skipped so a filled button can
@@ -405,7 +405,7 @@ namespace MHXASS
                             if(j == i) { continue; }
                             if(buttons[j].Text != "")
                             {
-                                if(j >= temp.jap_name.Length || buttons[j].Text[0] != temp.jap_name[j])
+                                if(j >= ability.jap_name.Length || buttons[j].Text[0] != ability.jap_name[j])
                                 {
                                     failed = true;
                                     break;
@@ -414,7 +414,7 @@ namespace MHXASS
                         }
                         if(failed == false)
                         {
-                            this.possible_text[i] += temp.jap_name[i];
+                            this.possible_text[i] += ability.jap_name[i];
                         }
                     }
                 }
@@ -427,27 +427,27 @@ namespace MHXASS
             {
                 // Length 0 enables all seven buttons. Otherwise only the first len buttons are
                 // enabled.
-                this.buttons[i].Enabled = ((len == 0 || i < len) ? true : false);
+                this.buttons[i].Enabled = (len == 0 || i < len);
             }
             this.CalculatePossibleText();
             // If no ability matches, the rightmost filled button is cleared and the list rebuilt.
             // This clears at most seven times, rebuilding after each, so changing the length drops
             // trailing characters until something matches or every button is empty.
-            int i2 = 7;
-            while (i2-- >= 0)
+            int button_index = this.buttons.Length;
+            while (button_index-- >= 0)
             {
                 this.UpdateAbilityList();
                 if (lstAbilities.Items.Count > 0)
                 {
                     break;
                 }
-                while ((i2 >= 0) && (this.buttons[i2].Text == ""))
+                while ((button_index >= 0) && (this.buttons[button_index].Text == ""))
                 {
-                    --i2;
+                    --button_index;
                 }
-                if (i2 >= 0)
+                if (button_index >= 0)
                 {
-                    this.buttons[i2].Text = "";
+                    this.buttons[button_index].Text = "";
                     this.CalculatePossibleText();
                 }
             }
@@ -456,16 +456,15 @@ namespace MHXASS
         {
             this.lstAbilities.SuspendLayout();
             this.lstAbilities.Items.Clear();
-            foreach (Ability temp in this.abilities_by_length[this.selected_length])
+            foreach (Ability ability in this.abilities_by_length[this.selected_length])
             {
-                // Setting this to true excludes the ability from the list.
-                bool passed = false;
-                for (int i = 0; i < temp.jap_name.Length; ++i)
+                bool excluded = false;
+                for (int i = 0; i < ability.jap_name.Length; ++i)
                 {
                     if (this.buttons[i].Text == "") { continue; }
-                    if (temp.jap_name[i] != this.buttons[i].Text[0])
+                    if (ability.jap_name[i] != this.buttons[i].Text[0])
                     {
-                        passed = true;
+                        excluded = true;
                         break;
                     }
                 }
@@ -473,24 +472,24 @@ namespace MHXASS
                 // the name.
                 if (this.selected_length == 0)
                 {
-                    for (int i = temp.jap_name.Length; i < buttons.Length; ++i)
+                    for (int i = ability.jap_name.Length; i < buttons.Length; ++i)
                     {
                         if (buttons[i].Text != "")
                         {
-                            passed = true;
+                            excluded = true;
                             break;
                         }
                     }
                 }
-                if (passed == false)
+                if (excluded == false)
                 {
-                    this.lstAbilities.Items.Add(temp.jap_name);
+                    this.lstAbilities.Items.Add(ability.jap_name);
                 }
             }
             this.lstAbilities.ResumeLayout();
             // OK is enabled only when exactly one ability matches. Selecting an item in the list
             // also enables it.
-            this.btnOK.Enabled = (this.lstAbilities.Items.Count == 1 ? true : false);
+            this.btnOK.Enabled = (this.lstAbilities.Items.Count == 1);
         }
 
         private void btnOK_Click(object sender, EventArgs e)
@@ -499,19 +498,19 @@ namespace MHXASS
             // one must be selected.
             if (this.lstAbilities.Items.Count == 1)
             {
-                Ability temp = Ability.FindCharmAbility(this.lstAbilities.Items[0].ToString());
-                if (temp != null)
+                Ability ability = Ability.FindCharmAbility(this.lstAbilities.Items[0].ToString());
+                if (ability != null)
                 {
-                    this.selected_ability_index = (int)temp.static_index;
+                    this.selected_ability_index = (int)ability.static_index;
                     DialogResult = DialogResult.OK;
                 }
             }
             else if (this.lstAbilities.SelectedItems.Count == 1)
             {
-                Ability temp = Ability.FindCharmAbility(this.lstAbilities.SelectedItem.ToString());
-                if (temp != null)
+                Ability ability = Ability.FindCharmAbility(this.lstAbilities.SelectedItem.ToString());
+                if (ability != null)
                 {
-                    this.selected_ability_index = (int)temp.static_index;
+                    this.selected_ability_index = (int)ability.static_index;
                     DialogResult = DialogResult.OK;
                 }
             }
@@ -521,32 +520,29 @@ namespace MHXASS
         }
         private void rdoLength_CheckedChanged(object sender, EventArgs e)
         {
-            RadioButton temp = null;
-            temp = (RadioButton)sender;
-            if (temp != null)
+            RadioButton radio = (RadioButton)sender;
+            if (radio != null)
             {
-                this.CalculateOptionsFromLength((int)temp.Tag);
+                this.CalculateOptionsFromLength((int)radio.Tag);
             }
         }
         private void OnContextMenuItem_Click(object sender, EventArgs e)
         {
-            Button temp = null;
-            ToolStripMenuItem item = null;
-            item = (ToolStripMenuItem)sender;
+            ToolStripMenuItem item = (ToolStripMenuItem)sender;
             if (item != null)
             {
-                temp = (Button)contextMenuStrip1.Tag;
-                if (temp != null)
+                Button button = (Button)contextMenuStrip1.Tag;
+                if (button != null)
                 {
                     // "Clear" is the only entry longer than one character. Choosing it empties the
                     // button, and any other entry sets the button to that character.
                     if (item.Text.Length > 1)
                     {
-                        temp.Text = "";
+                        button.Text = "";
                     }
                     else
                     {
-                        temp.Text = item.Text;
+                        button.Text = item.Text;
                     }
                     // Options and matches are recomputed for the current length after the change.
                     this.CalculateOptionsFromLength(this.selected_length);
@@ -559,16 +555,15 @@ namespace MHXASS
         }
         private void btnSymbol_Click(object sender, EventArgs e)
         {
-            Button temp = null;
-            temp = (Button)sender;
-            if (temp != null)
+            Button button = (Button)sender;
+            if (button != null)
             {
-                string list = possible_text[(int)temp.Tag];
+                string list = possible_text[(int)button.Tag];
                 if (list != null)
                 {
                     // Tag records which button opened the menu, so the click handler knows which
                     // one to set.
-                    contextMenuStrip1.Tag = (Object)temp;
+                    contextMenuStrip1.Tag = button;
                     contextMenuStrip1.Items.Clear();
                     this.AddContextMenuStrip("Clear");
                     for(int i = 0; i < list.Length; ++i)
@@ -576,7 +571,7 @@ namespace MHXASS
                         this.AddContextMenuStrip("" + list[i]);
                     }
                     // The menu opens at the button's top-right corner.
-                    contextMenuStrip1.Show(temp, temp.Width, 0);
+                    contextMenuStrip1.Show(button, button.Width, 0);
                 }
             }
         }
@@ -585,16 +580,16 @@ namespace MHXASS
             if (this.lstAbilities.SelectedIndex != -1)
             {
                 this.btnOK.Enabled = true;
-                Ability temp = Ability.FindCharmAbility(this.lstAbilities.SelectedItem.ToString());
-                if(temp != null)
+                Ability ability = Ability.FindCharmAbility(this.lstAbilities.SelectedItem.ToString());
+                if(ability != null)
                 {
                     // The chosen name is spelled across the buttons and the remaining buttons are
                     // blanked.
-                    for (int i = 0; i < temp.jap_name.Length; ++i)
+                    for (int i = 0; i < ability.jap_name.Length; ++i)
                     {
-                        this.buttons[i].Text = "" + temp.jap_name[i];
+                        this.buttons[i].Text = "" + ability.jap_name[i];
                     }
-                    for (int i = temp.jap_name.Length; i < this.buttons.Length; ++i)
+                    for (int i = ability.jap_name.Length; i < this.buttons.Length; ++i)
                     {
                         this.buttons[i].Text = "";
                     }
