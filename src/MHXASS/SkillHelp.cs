@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
-using System.Runtime.InteropServices;
 using System.Windows.Forms;
 
 namespace MHXASS
@@ -24,7 +23,7 @@ namespace MHXASS
 	/// </summary>
 	public class SkillHelp : Form
 	{
-		public SkillHelp(Int32 static_index, [MarshalAs(UnmanagedType.U1)] Boolean skill_based, [MarshalAs(UnmanagedType.U1)] Boolean alphabetic, [MarshalAs(UnmanagedType.U1)] Boolean default_female)
+		public SkillHelp(Int32 static_index, Boolean skill_based, Boolean alphabetic, Boolean default_female)
 		{
 			armors = new List<Armor>();
 			armor_types = new List<UInt32>();
@@ -81,7 +80,7 @@ namespace MHXASS
 				SelectInfo(static_index, skill_mode);
 		}
 
-		public void SelectInfo(Int32 static_index, [MarshalAs(UnmanagedType.U1)] Boolean new_mode)
+		public void SelectInfo(Int32 static_index, Boolean new_mode)
 		{
 			if (new_mode != skill_mode)
 				SwitchModes(new_mode);
@@ -94,7 +93,7 @@ namespace MHXASS
 				listBox1.SelectedIndex = abilities.IndexOf(Ability.static_abilities[static_index]);
 		}
 
-		public void SwitchModes([MarshalAs(UnmanagedType.U1)] Boolean use_skills)
+		public void SwitchModes(Boolean use_skills)
 		{
 			if (use_skills)
 				rdoSkills.Checked = true;
@@ -405,7 +404,7 @@ namespace MHXASS
 			ability_search.Add(last_selected_ability);
 
 			// Check each armor's abilities against this skill
-			for (Int32 type = 0; type < 5; type++)
+			for (Int32 type = 0; type < Armor.static_armors.Length; type++)
 			{
 				for (Int32 i = 0; i < Armor.static_armors[type].Count; i++)
 				{
@@ -448,8 +447,7 @@ namespace MHXASS
 
 		private void RadioButtonChanged(Object sender, EventArgs e)
 		{
-			Skill skill;
-			skill = null;
+			Skill skill = null;
 
 			skill_mode = sender == rdoSkills;
 
@@ -493,12 +491,10 @@ namespace MHXASS
 		private void cmsDescription_Opening(Object sender, CancelEventArgs e)
 		{
 			Int32 line;
-			Armor armor;
-			List<Armor> armors;
+			Armor armor = null;
+			List<Armor> preview_armors = null;
 			UInt32 type;
 			Int32 loc;
-			armor = null;
-			armors = null;
 
 			cmsDescription.Items.Clear();
 
@@ -512,8 +508,6 @@ namespace MHXASS
 
 			if (line < 0 || line >= txtDescription.Lines.Length)
 				return;
-
-			armor = null;
 
 			String temp = txtDescription.Lines[line];
 			if (temp == "")
@@ -563,12 +557,12 @@ namespace MHXASS
 
 				// The preview takes one entry per slot; only the clicked armor's slot is filled
 				// and the others stay null.
-				armors = new List<Armor>();
-				for (type = 0; type < 5; type++)
-					armors.Add(null);
-				armors[(int)armor_types[line - armor_list_begin]] = armor;
+				preview_armors = new List<Armor>();
+				for (type = 0; type < Armor.static_armors.Length; type++)
+					preview_armors.Add(null);
+				preview_armors[(int)armor_types[line - armor_list_begin]] = armor;
 
-				if (preview_pane.SetData(armors))
+				if (preview_pane.SetData(preview_armors))
 				{
 					preview_pane.Show(this);
 					// Placed after Show, to the right of the context menu.
