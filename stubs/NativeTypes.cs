@@ -1,5 +1,5 @@
 // Stand-ins for the native C++ runtime types that src/Module1.cs declares its statics and
-// DllImports with. They are outside code (the C++ runtime's own types); no job reads them, so
+// DllImports with. They are outside code (the C++ runtime's own types); nothing reads them, so
 // each is an empty struct or enum that only lets the file compile.
 #pragma warning disable IDE1006
 namespace vc_attributes { internal enum AccessType { } internal enum YesNoMaybe { } }

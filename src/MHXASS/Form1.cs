@@ -93,7 +93,7 @@ namespace MHXASS {
             nudCharmSlots.Maximum = 3;
             nudCharmSlots.Bounds = new Rectangle(104, 20, 55, 20);
             grpCharm.Controls.Add(nudCharmSlots);
-            for (int i = 0; i < 2; i++) {
+            for (int i = 0; i < charm_abilities.Length; i++) {
                 Button button = new Button { Text = StringTable.text[13], Tag = i, Bounds = new Rectangle(8, 56 + i * 34, 90, 24) };
                 button.Click += btnCharmAbility_Click;
                 charm_labels[i] = new Label { Bounds = new Rectangle(104, 60 + i * 34, 100, 20) };
@@ -130,7 +130,7 @@ namespace MHXASS {
         private void FillSkillBox(int row) {
             ComboBox box = skill_boxes[row];
             Dictionary<uint, uint> map = index_maps[row];
-            Skill chosen = box.SelectedIndex > 0 ? Skill.static_skills[(int)map[(uint)box.SelectedIndex]] : null;
+            Skill chosen = ChosenSkill(row);
             int filter = skill_filters[row].SelectedIndex;
 
             List<Skill> listed = Skill.static_skills.FindAll(s => (s.points_required > 0 || s.is_taunt)
@@ -181,7 +181,7 @@ namespace MHXASS {
 
         private Charm GetCharm() {
             Charm charm = new Charm { num_slots = (uint)nudCharmSlots.Value };
-            for (int i = 0; i < 2; i++)
+            for (int i = 0; i < charm_abilities.Length; i++)
                 if (charm_abilities[i] != null && charm_points[i].Value != 0)
                     charm.abilities.Add(new AbilityPair(charm_abilities[i], (int)charm_points[i].Value));
             return charm.num_slots == 0 && charm.abilities.Count == 0 ? null : charm;

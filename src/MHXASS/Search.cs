@@ -71,8 +71,8 @@ namespace MHXASS {
         /// </summary>
         public static List<Solution> Search(Query query, Charm charm) {
             List<Solution> solutions = new List<Solution>();
-            List<Armor>[] relevant = new List<Armor>[5];
-            for (int type = 0; type < 5; type++) {
+            List<Armor>[] relevant = new List<Armor>[Armor.static_armors.Length];
+            for (int type = 0; type < relevant.Length; type++) {
                 uint max_slots = 0;
                 relevant[type] = new List<Armor>();
                 GetRelevantArmors(query, relevant[type], Armor.static_armors[type], new List<Armor>(), query.rel_abilities, ref max_slots);
@@ -116,7 +116,7 @@ namespace MHXASS {
             // decorations in its slots.
             int body_multiplier = 1 + armors.Count(a => a != null && a != armors[1] && a.torso_inc);
             List<int> free = new List<int>(), multiplier = new List<int>();
-            for (int type = 0; type < 5; type++) {
+            for (int type = 0; type < armors.Count; type++) {
                 if (armors[type] == null)
                     continue;
                 int times = type == 1 ? body_multiplier : 1;
