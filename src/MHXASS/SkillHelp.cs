@@ -509,8 +509,8 @@ namespace MHXASS
 			if (line < 0 || line >= txtDescription.Lines.Length)
 				return;
 
-			String temp = txtDescription.Lines[line];
-			if (temp == "")
+			String text = txtDescription.Lines[line];
+			if (text == "")
 				return;
 
 			if (line < armor_list_begin)
@@ -524,12 +524,12 @@ namespace MHXASS
 					{
 						// Pick the name that matches the current mode
 						if (skill_mode)
-							temp = subskill.skill.name;
+							text = subskill.skill.name;
 						else
-							temp = subskill.skill.ability.name;
+							text = subskill.skill.ability.name;
 
 						// Find the hyperlink in the list box
-						listBox1.SelectedIndex = listBox1.FindStringExact(temp);
+						listBox1.SelectedIndex = listBox1.FindStringExact(text);
 
 						// Done searching
 						break;
