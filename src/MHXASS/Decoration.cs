@@ -66,7 +66,7 @@ namespace MHXASS {
                 value.Clear();
             }
 
-            int start_index = int.Parse(program.my_settings.Default.decoration_start_index, System.Globalization.NumberStyles.HexNumber) + 8;
+            int start_index = TableStart();
             int count = 0;
             uint index = 0;
             // The bound is the record's own start, so reading stops when the data ends; the zero
@@ -115,10 +115,16 @@ namespace MHXASS {
                 count += 1;
             }
         }
-        public static void WriteStaticList() {
+        /// <summary>
+        /// Where the first record lies, for the reader and the writer alike.
+        /// </summary>
+        static int TableStart() {
             // The setting holds a hex offset; 8 is added to reach the first record, e.g. "100"
             // gives 0x100 + 8 = 264.
-            int start_index = int.Parse(program.my_settings.Default.decoration_start_index, System.Globalization.NumberStyles.HexNumber) + 8;
+            return int.Parse(program.my_settings.Default.decoration_start_index, System.Globalization.NumberStyles.HexNumber) + 8;
+        }
+        public static void WriteStaticList() {
+            int start_index = TableStart();
             int index = 0;
 
             for (int i = 0; i < static_decorations.Count; i++) {
