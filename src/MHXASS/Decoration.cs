@@ -183,7 +183,11 @@ namespace MHXASS {
         /// Unlocked when either HR or elder star reaches the decoration's; event only when allowed.
         /// </summary>
         public bool MatchesQuery(Query query) {
-            return (hr <= query.hr || elder_star <= query.elder_star) && (!is_event || query.allow_event);
+            return UnlockedAt(query.hr, query.elder_star) && (!is_event || query.allow_event);
+        }
+
+        public bool UnlockedAt(uint hr, uint ve) {
+            return this.hr <= hr || elder_star <= ve;
         }
 
         /// <summary>

@@ -175,9 +175,8 @@ namespace MHXASS {
 
                     if (decoration.abilities[1].amount >= 0)
                         continue;
-                    // Excluded only when both HR and elder star exceed the query, so meeting
-                    // either one is enough.
-                    if ((decoration.hr > query.hr && decoration.elder_star > query.elder_star) || (decoration.is_event && !query.allow_event))
+                    // Unlocked by either HR or elder star, event only when allowed.
+                    if (!decoration.MatchesQuery(query))
                         continue;
 
                     query.taunt_decorations.Add(decoration);

@@ -58,7 +58,7 @@ namespace MHXASS {
             for (uint s = 1; s <= slots; s++) {
                 best[s] = best[s - 1];
                 foreach (Decoration decoration in decorations)
-                    if (decoration.slots_required <= s && (hr >= decoration.hr || ve >= decoration.elder_star))
+                    if (decoration.slots_required <= s && decoration.UnlockedAt(hr, ve))
                         best[s] = Math.Max(best[s], best[s - decoration.slots_required] + GetSkillPointsAt(decoration.abilities, ab));
             }
             return best[slots];
